@@ -39,6 +39,7 @@ namespace FontSupplement
                 {
                     FamilyList.SelectedItem = family;
                     FamilyList.ScrollIntoView(family);
+                    break;
                 }
             }
 

@@ -65,11 +65,12 @@ namespace FontSupplement.Tests
             Assert.Equal(Enumerable.Range(9, 21).Select(size => (double)size), offered);
 
             MethodInfo tryRead = sizes.GetMethod("TryRead");
-            foreach (string text in new[] { "8.5", "29.4" })
+            // The dialog reads the size in the user's culture, so the texts are written in it too.
+            foreach (string text in new[] { 8.5.ToString(), 29.4.ToString() })
             {
                 Assert.True((bool)tryRead.Invoke(null, new object[] { text, 29.4, 8.5, null }), text);
             }
-            foreach (string text in new[] { "", "8.4", "29.5", "NaN" })
+            foreach (string text in new[] { "", 8.4.ToString(), 29.5.ToString(), double.NaN.ToString() })
             {
                 Assert.False((bool)tryRead.Invoke(null, new object[] { text, 29.4, 8.5, null }), text);
             }
