@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace FontSupplement
 {
     /// <summary>
-    /// The sizes FontDialog offers and accepts. The two ends may come either way round (the sampler
-    /// passes the larger as MinSize), so the range always runs from the smaller to the larger.
+    /// The sizes FontDialog offers and accepts. The two ends may come either way round, so the range
+    /// always runs from the smaller to the larger.
     /// </summary>
     internal static class FontSizes
     {

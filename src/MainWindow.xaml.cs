@@ -111,8 +111,8 @@ namespace FontSupplement_Sampler
                 Sizing = true,
                 Styling = true,
                 Decorating = true,
-                MinSize = 29.4,
-                MaxSize = 8.5,
+                MinSize = 8.5,
+                MaxSize = 29.4,
                 SampleText = "0123456789 aAbBcCdDeEfF" + "\r\n" + "あいうえお アイウエオ"
             };
 

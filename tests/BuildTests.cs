@@ -56,7 +56,7 @@ namespace FontSupplement.Tests
                 .ToList();
         }
 
-        // The sampler passes MinSize 29.4 and MaxSize 8.5; the dialog must still offer and take 9 to 29.
+        // Ends given either way round, as 29.4 and 8.5 here, still offer and take 9 to 29.
         [Fact]
         public void SizesRunFromTheSmallerEndToTheLarger()
         {
