@@ -43,9 +43,9 @@ namespace FontSupplement_Sampler
             }
             // Only Underline and Strikethrough locations have Forms equivalents; overline and
             // baseline decorations are dropped from the dialog's start state.
-            foreach (TextDecoration decl in text.TextDecorations)
+            foreach (TextDecoration decoration in text.TextDecorations)
             {
-                switch (decl.Location)
+                switch (decoration.Location)
                 {
                     case TextDecorationLocation.Underline:
                         style = style | System.Drawing.FontStyle.Underline;
