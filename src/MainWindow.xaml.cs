@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Media;
 
 namespace FontSupplement_Sampler
@@ -16,11 +15,10 @@ namespace FontSupplement_Sampler
 
         private void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            TextBox text = SampleText;
             // Start state: MS Mincho, underlined and struck through, so both dialogs open with
             // decorations shown.
-            text.FontFamily = new FontFamily("MS Mincho");
-            text.TextDecorations = new TextDecorationCollection {
+            SampleText.FontFamily = new FontFamily("MS Mincho");
+            SampleText.TextDecorations = new TextDecorationCollection {
                 TextDecorations.Underline,
                 TextDecorations.Strikethrough
             };
@@ -30,20 +28,19 @@ namespace FontSupplement_Sampler
         {
             System.Drawing.FontStyle style = System.Drawing.FontStyle.Regular;
 
-            TextBox text = SampleText;
             // Any weight other than Normal, including SemiBold or Light, maps to Bold because
             // Forms styles carry only one bold flag.
-            if (text.FontWeight != FontWeights.Normal)
+            if (SampleText.FontWeight != FontWeights.Normal)
             {
                 style = style | System.Drawing.FontStyle.Bold;
             }
-            if (text.FontStyle != FontStyles.Normal)
+            if (SampleText.FontStyle != FontStyles.Normal)
             {
                 style = style | System.Drawing.FontStyle.Italic;
             }
             // Only Underline and Strikethrough locations have Forms equivalents; overline and
             // baseline decorations are dropped from the dialog's start state.
-            foreach (TextDecoration decoration in text.TextDecorations)
+            foreach (TextDecoration decoration in SampleText.TextDecorations)
             {
                 switch (decoration.Location)
                 {
@@ -62,15 +59,14 @@ namespace FontSupplement_Sampler
 
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                TextBox result = SampleText;
-                result.FontFamily = new FontFamily(dlg.Font.FontFamily.Name);
-                result.FontSize = PointToPixel(dlg.Font.Size);
-                result.FontWeight = dlg.Font.Bold ? FontWeights.Bold : FontWeights.Normal;
-                result.FontStyle = dlg.Font.Italic ? FontStyles.Italic : FontStyles.Normal;
+                SampleText.FontFamily = new FontFamily(dlg.Font.FontFamily.Name);
+                SampleText.FontSize = PointToPixel(dlg.Font.Size);
+                SampleText.FontWeight = dlg.Font.Bold ? FontWeights.Bold : FontWeights.Normal;
+                SampleText.FontStyle = dlg.Font.Italic ? FontStyles.Italic : FontStyles.Normal;
                 // A fresh collection replaces the old one so that decorations cleared in the
                 // dialog are removed, and the following adds go into it.
-                result.TextDecorations = new TextDecorationCollection();
-                TextDecorationCollection decorations = result.TextDecorations;
+                SampleText.TextDecorations = new TextDecorationCollection();
+                TextDecorationCollection decorations = SampleText.TextDecorations;
                 if (dlg.Font.Strikeout)
                 {
                     decorations.Add(TextDecorations.Strikethrough);
@@ -118,14 +114,13 @@ namespace FontSupplement_Sampler
 
             if (dlg.ShowDialog() == true)
             {
-                TextBox text = SampleText;
                 // Only applied when the dialog returns true; cancel or close leaves the text
                 // unchanged.
-                text.FontFamily = dlg.Font;
-                text.FontSize = dlg.Size;
-                text.FontWeight = dlg.Bold;
-                text.FontStyle = dlg.Italic;
-                text.TextDecorations = dlg.Decorations;
+                SampleText.FontFamily = dlg.Font;
+                SampleText.FontSize = dlg.Size;
+                SampleText.FontWeight = dlg.Bold;
+                SampleText.FontStyle = dlg.Italic;
+                SampleText.TextDecorations = dlg.Decorations;
             }
         }
     }
